@@ -1,0 +1,11 @@
+using System;
+
+namespace Manager.Attributes;
+
+/// <summary>
+/// AllowMultiple permits several subtitles on one member or type.
+/// </summary>
+[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+public sealed class SubtitleAttribute : AbstractGuideAttribute
+{
+}

@@ -1,0 +1,11 @@
+namespace Manager.Model.Enums
+{
+	public enum AutomaticManual
+	{
+		/// <summary>
+		/// Automatic is the default value, zero.
+		/// </summary>
+		Automatic,
+		Manual
+	}
+}
