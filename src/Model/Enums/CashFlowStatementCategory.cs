@@ -1,0 +1,7 @@
+namespace Manager.Model.Enums;
+
+public enum CashFlowStatementCategory
+{
+    OperatingActivities,
+    InvestingActivities
+}

@@ -1,0 +1,6 @@
+namespace Manager.Model;
+
+public interface ICode
+{
+    string Code { get; }
+}

@@ -1,0 +1,8 @@
+namespace Manager.Model;
+
+public interface ICustomFields
+{
+    Dictionary<System.Guid, string> ClassicCustomFields { get; }
+
+    CustomFields CustomFields { get; }
+}

@@ -1,0 +1,5 @@
+namespace Manager.Model;
+
+public interface IItem
+{
+}

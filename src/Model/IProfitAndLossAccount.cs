@@ -1,0 +1,5 @@
+namespace Manager.Model;
+
+public interface IProfitAndLossAccount : IGeneralLedgerAccount, ICode
+{
+}
