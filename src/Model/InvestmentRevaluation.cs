@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using Manager.Model.Attributes;
-
-using System;
-using System.Collections.Generic;
 using Manager.Query.GeneralLedger;
 
 namespace Manager.Model;

@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using Manager.Model.Attributes;
 
-using System;
-
 namespace Manager.Model;
 
 [ProtoContract]
