@@ -29,35 +29,34 @@ namespace Manager.Query
         /// <returns></returns>
         public static Theme[] GetThemes(byte[] entityId)
         {
-            List<Theme> ts = new List<Theme>();
+            List<Theme> themes = new List<Theme>();
             // ToDictionary throws if two stored built-in theme records share the same key, so
             // saved settings must hold at most one record per built-in theme.
             Dictionary<Guid, BuiltInTheme> builtInThemes = ApplicationData.Get(entityId).OfType<BuiltInTheme>().ToDictionary((item) => item.Key);
 
             // Order follows the catalogue dictionary's enumeration, which is not guaranteed to
             // match the order the entries were written in.
-            foreach (ThemeKeys.Theme x in ThemeKeys.All)
+            foreach (ThemeKeys.Theme catalogueTheme in ThemeKeys.All)
             {
-                Theme y = new Theme { Key = x.Key, Name = x.Name, IsCustom = false, Active=false };
+                Theme theme = new Theme { Key = catalogueTheme.Key, Name = catalogueTheme.Name, IsCustom = false, Active=false };
                 // The Plain theme, keyed by Guid.Empty, is always active whatever the saved
                 // settings say.
-                if (y.Key == Guid.Empty)
+                if (theme.Key == Guid.Empty)
                 {
-                    y.Active = true;
+                    theme.Active = true;
                 }
-                else if(builtInThemes.ContainsKey(x.Key))
+                else if(builtInThemes.ContainsKey(catalogueTheme.Key))
                 {
-                    BuiltInTheme t = builtInThemes[x.Key];
-                    y.Active = t.Active;
+                    theme.Active = builtInThemes[catalogueTheme.Key].Active;
                 }
-                ts.Add(y);
+                themes.Add(theme);
 
             }
 
             // Custom themes follow every built-in theme and are always reported as active.
-            ts.AddRange(ApplicationData.Get(entityId).OfType<Model.Theme>().Select(x => new Theme { Key = x.Key, Active=true, Name = x.Name, IsCustom = true }));
+            themes.AddRange(ApplicationData.Get(entityId).OfType<Model.Theme>().Select(x => new Theme { Key = x.Key, Active=true, Name = x.Name, IsCustom = true }));
 
-            return ts.ToArray();
+            return themes.ToArray();
         }
         
 
