@@ -76,7 +76,7 @@ namespace Manager.Model.Master.Themes
         {
             // Throws KeyNotFoundException for a key not in the catalogue rather than returning
             // null.
-            return (themes[theme]);
+            return themes[theme];
         }
     }
 }
